@@ -22,16 +22,21 @@ namespace Mir3Tests
             return dir;
         }
 
-        /// <summary>
-        /// Runs the part's Start.exe in dir and returns what the stand-in wrote once started.
-        /// </summary>
-        static string RunStart(string part, string dir)
+        static ProcessStartInfo StartInfo(string part, string dir)
         {
             ProcessStartInfo info = new ProcessStartInfo("mono", "\"" + Path.Combine(BinDir, part, "Start.exe") + "\"");
             info.UseShellExecute = false;
             info.WorkingDirectory = dir;
             info.EnvironmentVariables["MONO_IOMAP"] = "all";
-            using (Process start = Process.Start(info))
+            return info;
+        }
+
+        /// <summary>
+        /// Runs the part's Start.exe in dir and returns what the stand-in wrote once started.
+        /// </summary>
+        static string RunStart(string part, string dir)
+        {
+            using (Process start = Process.Start(StartInfo(part, dir)))
             {
                 Assert.True(start.WaitForExit(30000));
             }
@@ -63,6 +68,24 @@ namespace Mir3Tests
             Assert.False(File.Exists(Path.Combine(dir, "missing.dat")));
             Assert.False(File.Exists(Path.Combine(dir, "updates_rename.log")));
             Assert.Equal("Mir3AU.exe" + Environment.NewLine, started);
+        }
+
+        [Theory]
+        [InlineData("001_Start")]
+        [InlineData("002_Start")]
+        public void WithoutUpdaterReportsTheErrorAndExitsWithFailure(string part)
+        {
+            string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(dir);
+            ProcessStartInfo info = StartInfo(part, dir);
+            info.RedirectStandardError = true;
+            using (Process start = Process.Start(info))
+            {
+                string error = start.StandardError.ReadToEnd();
+                Assert.True(start.WaitForExit(30000));
+                Assert.Equal(1, start.ExitCode);
+                Assert.Contains("Mir3AU.exe", error);
+            }
         }
 
         [Fact]

@@ -124,10 +124,12 @@ namespace Mir3Library
             string fileAssemblyName = "Mir3Library";
             string resourceName = "Mir3Library.Resources.monsterinfo.xml";
             Assembly fileAssembly = Assembly.Load(fileAssemblyName);
-            Stream resourceStream = fileAssembly.GetManifestResourceStream(resourceName);
-            // The stream is never disposed. Any malformed XML throws here before a single monster
-            // is added.
-            XElement xmlTree1 =  XElement.Load(resourceStream);
+            // Any malformed XML throws here before a single monster is added.
+            XElement xmlTree1;
+            using (Stream resourceStream = fileAssembly.GetManifestResourceStream(resourceName))
+            {
+                xmlTree1 = XElement.Load(resourceStream);
+            }
             // Every direct child of the root counts as one record, whatever its tag name. A stray
             // child element would be read as a monster and fail on its first missing field.
             var stats = from ele in xmlTree1.Elements() select ele;
@@ -190,11 +192,14 @@ namespace Mir3Library
             string fileAssemblyName = "Mir3Library";
             string resourceName = "Mir3Library.Resources.iteminfo.xml";
             Assembly fileAssembly = Assembly.Load(fileAssemblyName);
-            Stream resourceStream = fileAssembly.GetManifestResourceStream(resourceName);
 
             // Loading follows the same pattern as monsters. Any missing or non-numeric field stops
             // the load partway through, leaving itemlist partly filled.
-            XElement xmlTree1 = XElement.Load(resourceStream);
+            XElement xmlTree1;
+            using (Stream resourceStream = fileAssembly.GetManifestResourceStream(resourceName))
+            {
+                xmlTree1 = XElement.Load(resourceStream);
+            }
             var stats = from ele in xmlTree1.Elements() select ele;
             foreach (var ele in stats)
             {
@@ -299,11 +304,14 @@ namespace Mir3Library
             string fileAssemblyName = "Mir3Library";
             string resourceName = "Mir3Library.Resources.formulas.xml";
             Assembly fileAssembly = Assembly.Load(fileAssemblyName);
-            Stream resourceStream = fileAssembly.GetManifestResourceStream(resourceName);
             // Empty material slots are empty Item elements with Count 0. They load as empty
             // strings, not null, so callers must test for an empty name or a zero count to skip a
             // slot.
-            XElement xmlTree1 = XElement.Load(resourceStream);
+            XElement xmlTree1;
+            using (Stream resourceStream = fileAssembly.GetManifestResourceStream(resourceName))
+            {
+                xmlTree1 = XElement.Load(resourceStream);
+            }
             var stats = from ele in xmlTree1.Elements() select ele;
             foreach (var ele in stats)
             {
@@ -337,10 +345,13 @@ namespace Mir3Library
             string fileAssemblyName = "Mir3Library";
             string resourceName = "Mir3Library.Resources.todayquestinfo.xml";
             Assembly fileAssembly = Assembly.Load(fileAssemblyName);
-            Stream resourceStream = fileAssembly.GetManifestResourceStream(resourceName);
             // Quest records must contain all three kill, all three have-item and all three give
             // fields even when unused. Leaving one out throws on .Value.
-            XElement xmlTree1 = XElement.Load(resourceStream);
+            XElement xmlTree1;
+            using (Stream resourceStream = fileAssembly.GetManifestResourceStream(resourceName))
+            {
+                xmlTree1 = XElement.Load(resourceStream);
+            }
             var stats = from ele in xmlTree1.Elements() select ele;
             foreach (var ele in stats)
             {
