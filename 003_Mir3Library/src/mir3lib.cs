@@ -27,8 +27,8 @@ namespace Mir3Library
          
         /// <summary>
         /// FindBossName compares names exactly, so a boss is recognized only when its name matches
-        /// an entry here character for character. The trailing index comments do not line up with
-        /// every entry. "诺玛突击队长" appears twice, and the duplicate has no effect on the result.
+        /// an entry here character for character. Only some entries carry their index as a trailing
+        /// comment. "诺玛突击队长" appears twice, and the duplicate has no effect on the result.
         /// </summary>
         static string[] BossList = new string[]
         {
@@ -70,7 +70,7 @@ namespace Mir3Library
         /// brackets in names such as "灵魂神水（特）" must match byte for byte; ASCII parentheses would
         /// not match.
         /// </summary>
-        static string[] IitemList = new string[]
+        static string[] ItemList = new string[]
         {
             "祝福油","战神油","连环明珠","魔晶石","钢玉石",
             "诅咒之药水","亡灵之药水","回生神水",  //7
@@ -396,13 +396,13 @@ namespace Mir3Library
         }
 
         /// <summary>
-        /// Returns true only for an exact ordinal match against IitemList. Null returns false.
+        /// Returns true only for an exact ordinal match against ItemList. Null returns false.
         /// </summary>
         public static bool FindItemName(string itemname)
         {
-            for (int i = 0; i < IitemList.Length; i++)
+            for (int i = 0; i < ItemList.Length; i++)
             {
-                if (itemname == IitemList[i])
+                if (itemname == ItemList[i])
                     return true ;
             }
             return false;
