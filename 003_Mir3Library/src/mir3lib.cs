@@ -132,8 +132,7 @@ namespace Mir3Library
             }
             // Every direct child of the root counts as one record, whatever its tag name. A stray
             // child element would be read as a monster and fail on its first missing field.
-            var stats = from ele in xmlTree1.Elements() select ele;
-            foreach (var ele in stats)
+            foreach (var ele in xmlTree1.Elements())
             {
                 Mir3Stat model = new Mir3Stat();
                 // Every field is required. A missing element makes Element(...) return null, and
@@ -200,8 +199,7 @@ namespace Mir3Library
             {
                 xmlTree1 = XElement.Load(resourceStream);
             }
-            var stats = from ele in xmlTree1.Elements() select ele;
-            foreach (var ele in stats)
+            foreach (var ele in xmlTree1.Elements())
             {
                 Mir3ItemStat model = new Mir3ItemStat();
                 model.IndexID = Convert.ToInt32(ele.Element("IndexID").Value);
@@ -312,8 +310,7 @@ namespace Mir3Library
             {
                 xmlTree1 = XElement.Load(resourceStream);
             }
-            var stats = from ele in xmlTree1.Elements() select ele;
-            foreach (var ele in stats)
+            foreach (var ele in xmlTree1.Elements())
             {
                 Mir3Formulas model = new Mir3Formulas();
                 // Index and ItemIndex are different keys. FindFormulas searches by ItemIndex, the
@@ -352,8 +349,7 @@ namespace Mir3Library
             {
                 xmlTree1 = XElement.Load(resourceStream);
             }
-            var stats = from ele in xmlTree1.Elements() select ele;
-            foreach (var ele in stats)
+            foreach (var ele in xmlTree1.Elements())
             {
                 Mir3TodayQuest model = new Mir3TodayQuest();
                 model.TaskID = Convert.ToInt32(ele.Element("TaskID").Value);
